@@ -1,0 +1,8 @@
+namespace OrchardCore.Admin.Models
+{
+    public enum AdminListLayout
+    {
+        List,
+        Grid,
+    }
+}
