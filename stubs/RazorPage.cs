@@ -8,6 +8,7 @@ namespace OrchardCore.DisplayManagement.Razor
 {
     public abstract class RazorPage<TModel> : Microsoft.AspNetCore.Mvc.Razor.RazorPage<TModel>
     {
+        // A public setter: MVC's activator does not see a private setter declared on a base class.
         [RazorInject]
         public IViewLocalizer T { get; set; } = default!;
     }
