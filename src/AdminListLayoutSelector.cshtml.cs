@@ -59,7 +59,7 @@ namespace AspNetCoreGeneratedDocument
                 BeginWriteAttribute("aria-pressed", " aria-pressed=\"", 490, "\"", 512, 1);
                 // aria-pressed uses the same flag as the styling, so the announced state always
                 // matches the look.
-                WriteAttributeValue("", 505, isList, 505, 7, false);
+                WriteAttributeValue("", 505, (object)(isList ? "true" : "false"), 505, 7, false);
                 EndWriteAttribute();
                 WriteLiteral(">\n            <i class=\"fa-solid fa-list\" aria-hidden=\"true\"></i>\n        </a>\n        <a");
                 BeginWriteAttribute("href", " href=\"", 602, "\"", 623, 1);
@@ -77,7 +77,7 @@ namespace AspNetCoreGeneratedDocument
                 WriteAttributeValue("", 734, T["Grid"], 734, 10, false);
                 EndWriteAttribute();
                 BeginWriteAttribute("aria-pressed", " aria-pressed=\"", 745, "\"", 767, 1);
-                WriteAttributeValue("", 760, isGrid, 760, 7, false);
+                WriteAttributeValue("", 760, (object)(isGrid ? "true" : "false"), 760, 7, false);
                 EndWriteAttribute();
                 WriteLiteral(">\n            <i class=\"fa-solid fa-table-cells-large\" aria-hidden=\"true\"></i>\n        </a>\n    </div>\n");
             }

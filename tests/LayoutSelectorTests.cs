@@ -16,8 +16,8 @@ public class LayoutSelectorTests : IClassFixture<WebApplicationFactory<Program>>
         var html = await Get("layout=Grid&show=true");
 
         Assert.Contains("<div class=\"btn-group admin-list-layout-selector\" role=\"group\" aria-label=\"Layout\">", html);
-        Assert.Contains("<a href=\"/?layout=List&amp;show=True\" class=\"btn btn-sm btn-outline-secondary\" title=\"List\" aria-label=\"List\">", html);
-        Assert.Contains("<a href=\"/?layout=Grid&amp;show=True\" class=\"btn btn-sm btn-primary active\" title=\"Grid\" aria-label=\"Grid\" aria-pressed=\"aria-pressed\">", html);
+        Assert.Contains("<a href=\"/?layout=List&amp;show=True\" class=\"btn btn-sm btn-outline-secondary\" title=\"List\" aria-label=\"List\" aria-pressed=\"false\">", html);
+        Assert.Contains("<a href=\"/?layout=Grid&amp;show=True\" class=\"btn btn-sm btn-primary active\" title=\"Grid\" aria-label=\"Grid\" aria-pressed=\"true\">", html);
     }
 
     [Theory]
@@ -35,6 +35,7 @@ public class LayoutSelectorTests : IClassFixture<WebApplicationFactory<Program>>
 
         Assert.Contains("admin-list-layout-selector", html);
         Assert.DoesNotContain("active", html);
-        Assert.DoesNotContain("aria-pressed", html);
+        Assert.Contains("aria-label=\"List\" aria-pressed=\"false\"", html);
+        Assert.Contains("aria-label=\"Grid\" aria-pressed=\"false\"", html);
     }
 }
