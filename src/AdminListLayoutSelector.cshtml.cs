@@ -46,7 +46,7 @@ namespace AspNetCoreGeneratedDocument
                 WriteAttributeValue(" ", 380, "btn-sm", 381, 7, true);
                 // Only the active layout gets the filled, active style. The other keeps the
                 // outline style, so exactly one button at most looks selected.
-                WriteAttributeValue(" ", 387, (object)(isList ? "btn-primary active" : "btn-outline-secondary"), 388, 58, false);
+                WriteAttributeValue(" ", 387, isList ? "btn-primary active" : "btn-outline-secondary", 388, 58, false);
                 EndWriteAttribute();
                 BeginWriteAttribute("title", " title=\"", 447, "\"", 465, 1);
                 // The link holds only an icon marked aria-hidden. The localized title and
@@ -59,7 +59,7 @@ namespace AspNetCoreGeneratedDocument
                 BeginWriteAttribute("aria-pressed", " aria-pressed=\"", 490, "\"", 512, 1);
                 // aria-pressed uses the same flag as the styling, so the announced state always
                 // matches the look.
-                WriteAttributeValue("", 505, (object)(isList ? "true" : "false"), 505, 7, false);
+                WriteAttributeValue("", 505, isList ? "true" : "false", 505, 7, false);
                 EndWriteAttribute();
                 WriteLiteral(">\n            <i class=\"fa-solid fa-list\" aria-hidden=\"true\"></i>\n        </a>\n        <a");
                 BeginWriteAttribute("href", " href=\"", 602, "\"", 623, 1);
@@ -68,7 +68,7 @@ namespace AspNetCoreGeneratedDocument
                 BeginWriteAttribute("class", " class=\"", 624, "\"", 701, 3);
                 WriteAttributeValue("", 632, "btn", 632, 3, true);
                 WriteAttributeValue(" ", 635, "btn-sm", 636, 7, true);
-                WriteAttributeValue(" ", 642, (object)(isGrid ? "btn-primary active" : "btn-outline-secondary"), 643, 58, false);
+                WriteAttributeValue(" ", 642, isGrid ? "btn-primary active" : "btn-outline-secondary", 643, 58, false);
                 EndWriteAttribute();
                 BeginWriteAttribute("title", " title=\"", 702, "\"", 720, 1);
                 WriteAttributeValue("", 710, T["Grid"], 710, 10, false);
@@ -77,7 +77,7 @@ namespace AspNetCoreGeneratedDocument
                 WriteAttributeValue("", 734, T["Grid"], 734, 10, false);
                 EndWriteAttribute();
                 BeginWriteAttribute("aria-pressed", " aria-pressed=\"", 745, "\"", 767, 1);
-                WriteAttributeValue("", 760, (object)(isGrid ? "true" : "false"), 760, 7, false);
+                WriteAttributeValue("", 760, isGrid ? "true" : "false", 760, 7, false);
                 EndWriteAttribute();
                 WriteLiteral(">\n            <i class=\"fa-solid fa-table-cells-large\" aria-hidden=\"true\"></i>\n        </a>\n    </div>\n");
             }
